@@ -1,0 +1,6 @@
+CREATE TABLE TipoCliente (
+    IdTipoCliente INTEGER PRIMARY KEY AUTOINCREMENT,
+    Nome TEXT NOT NULL,
+    Ativo INTEGER NOT NULL,
+    DataCadastro DATETIME NOT NULL
+);
