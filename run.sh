@@ -6,7 +6,6 @@ cd "$(dirname "$0")"
 raiz=$(pwd)
 dotnet build src/Sigee.csproj
 [ -f src/App_Data/sigee.db ] || sqlite3 src/App_Data/sigee.db < src/App_Data/sigee.sql
-mkdir -p tmp
 fastcgi-mono-server4 --applications=/:"$raiz/src" --socket=tcp:127.0.0.1:9000 &
 servidores=$!
 nginx -p "$raiz" -c "$raiz/nginx.conf" &
